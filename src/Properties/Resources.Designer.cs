@@ -25,8 +25,7 @@ namespace L224T.Properties
       {
         if (ReferenceEquals(Resources.resourceMan, null))
         {
-          ResourceManager resourceManager = new ResourceManager("L224T.Properties.Resources", typeof(Resources).Assembly);
-          Resources.resourceMan = resourceManager;
+          Resources.resourceMan = new ResourceManager("L224T.Properties.Resources", typeof(Resources).Assembly);
         }
         return Resources.resourceMan;
       }
@@ -49,8 +48,7 @@ namespace L224T.Properties
     {
       get
       {
-        object @object = Resources.ResourceManager.GetObject("add_16px", Resources.resourceCulture);
-        return (Bitmap)@object;
+        return (Bitmap)Resources.ResourceManager.GetObject("add_16px", Resources.resourceCulture);
       }
     }
 
@@ -290,8 +288,7 @@ namespace L224T.Properties
     {
       get
       {
-        object @object = Resources.ResourceManager.GetObject("LOGO717D", Resources.resourceCulture);
-        return (Bitmap)@object;
+        return (Bitmap)Resources.ResourceManager.GetObject("LOGO717D", Resources.resourceCulture);
       }
     }
 
@@ -299,8 +296,7 @@ namespace L224T.Properties
     {
       get
       {
-        object @object = Resources.ResourceManager.GetObject("LOGO717D_105x20", Resources.resourceCulture);
-        return (Bitmap)@object;
+        return (Bitmap)Resources.ResourceManager.GetObject("LOGO717D_105x20", Resources.resourceCulture);
       }
     }
 
@@ -540,8 +536,7 @@ namespace L224T.Properties
     {
       get
       {
-        object @object = Resources.ResourceManager.GetObject("stop_16px", Resources.resourceCulture);
-        return (Bitmap)@object;
+        return (Bitmap)Resources.ResourceManager.GetObject("stop_16px", Resources.resourceCulture);
       }
     }
 
@@ -549,8 +544,7 @@ namespace L224T.Properties
     {
       get
       {
-        object @object = Resources.ResourceManager.GetObject("subtract_16px_", Resources.resourceCulture);
-        return (Bitmap)@object;
+        return (Bitmap)Resources.ResourceManager.GetObject("subtract_16px_", Resources.resourceCulture);
       }
     }
 
@@ -574,8 +568,7 @@ namespace L224T.Properties
     {
       get
       {
-        object @object = Resources.ResourceManager.GetObject("wdh", Resources.resourceCulture);
-        return (Bitmap)@object;
+        return (Bitmap)Resources.ResourceManager.GetObject("wdh", Resources.resourceCulture);
       }
     }
 
@@ -583,8 +576,7 @@ namespace L224T.Properties
     {
       get
       {
-        object @object = Resources.ResourceManager.GetObject("WDH CRL", Resources.resourceCulture);
-        return (Bitmap)@object;
+        return (Bitmap)Resources.ResourceManager.GetObject("WDH CRL", Resources.resourceCulture);
       }
     }
   }
